@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using FireFormCode;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -2,7 +2,6 @@ namespace DorbeVo.Forms2020
 {
     using System;
     using System.Collections.Generic;
-    using FireFormCode;
 
     /// <summary>
     /// Represents the 1099-DIV copy C interface for the 2020 tax year.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using DorbeVo.Forms2020;
-using EFClasses;
 
 
 namespace DorbeVo.Forms2020

@@ -1,7 +1,6 @@
 namespace DorbeVo.Forms2020
 {
     #region Namespaces
-    using FormImport;	// NEEDED: To mark fields
     using System.Collections.Generic;
     #endregion
 
@@ -55,7 +54,7 @@ namespace DorbeVo.Forms2020
         string Employers_code_ { get; set; }
 
         /// <summary>EmployerCountry</summary>
-        [IPayer("Country "), ImportExportColumnName("Country "), DisplayOrder(7)]
+        [IPayer("Country"), ImportExportColumnName("Country "), DisplayOrder(7)]
         [ImportExportExampleData("Employer's Country code must be US. Please enter US in the field below."), Required, ForceUppercase, MaxLength(100)]
         string Employers_country_ { get; set; }
 
@@ -105,7 +104,7 @@ namespace DorbeVo.Forms2020
         string Employees_address1_ { get; set; }
 
         /// <summary>EmployeeAddress2</summary>
-        [IRecipient("StreetAddress2 "), ImportExportColumnName("Street address 2"), DisplayOrder(16)]
+        [IRecipient("StreetAddress2"), ImportExportColumnName("Street address 2"), DisplayOrder(16)]
         [ImportExportExampleData("Employee's Address 2 may contain between 1 and 40 characters."), MaxLength(250)]
         string Employees_address2_ { get; set; }
 
@@ -120,7 +119,7 @@ namespace DorbeVo.Forms2020
         string Employees_state_ { get; set; }
 
         /// <summary>EmployeeZIP</summary>
-        [IRecipient("PostalCode "), ImportExportColumnName("ZIP code"), DisplayOrder(19)]
+        [IRecipient("PostalCode"), ImportExportColumnName("ZIP code"), DisplayOrder(19)]
         [ImportExportExampleData("Employee's ZIp or Foreign Postal Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number."), Required, MaxLength(15)]
         string Employees_code_ { get; set; }
 

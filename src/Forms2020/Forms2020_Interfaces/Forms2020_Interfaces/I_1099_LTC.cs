@@ -1,4 +1,3 @@
-using FireFormCode;
 using System.Collections.Generic;
 
 namespace DorbeVo.Forms2020
