@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Reflection;
-using DorbeVo.Forms2020;
 using FireFormPDF.Forms2020;
 using Xunit;
 

@@ -1,4 +1,3 @@
-using DorbeVo.Forms2020;
 using Xunit;
 
 namespace DorbeVo.Forms2020.Tests
