@@ -136,7 +136,6 @@ namespace DorbeVo.Forms2020 {
         [IRecipient("FirstName")]
         [ImportExportColumnName("Recipient's first name")]
         [DisplayOrder(11)]
-        [Required]
         [MaxLength(250)]
         [ImportExportExampleData(
             "Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data."

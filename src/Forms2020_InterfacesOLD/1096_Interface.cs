@@ -24,7 +24,7 @@ namespace DorbeVo.Forms2020
         string FILERS_name2 { get; set; }
         [ImportExportColumnName("Filers Address2"), DisplayOrder(3)]
         [ImportExportExampleData("")]
-        [Required, MaxLength(40)]
+        [MaxLength(40)]
         string FILERS_address2 { get; set; }
         [ImportExportColumnName("Employers Contact Person"), DisplayOrder(4)]
         [ImportExportExampleData("")]

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using FireFormPDF.Forms2020;
 using Xunit;
 
@@ -11,6 +12,7 @@ namespace DorbeVo.Forms2020.Tests
     public class FormAttributeTests
     {
         static readonly Type[] LibraryTypes = typeof(IId).Assembly.GetTypes();
+        static readonly Type[] Forms = LibraryTypes.Where(t => t.GetCustomAttribute<DataInterfaceAttribute>() != null).ToArray();
 
         [Fact]
         public void EveryDataInterface_CarriesFormTypeYearAndTitle()
@@ -70,6 +72,52 @@ namespace DorbeVo.Forms2020.Tests
             var copyB = files.Single(f => f.GetCustomAttribute<FormTypeAttribute>().FormType == "1099-NEC"
                 && f.GetCustomAttribute<PrintFormTitleAttribute>().Title == "Copy B");
             Assert.Equal("5111-1099NEC-2020_CopyB_Backer_FrVwing.pdf", copyB.GetValue(null));
+        }
+
+        [Fact]
+        public void SecondAddressLineMiddleInitialAndSuffix_AreNotRequired()
+        {
+            foreach (var field in Forms.SelectMany(f => f.GetProperties()))
+            {
+                var column = field.GetCustomAttribute<ImportExportColumnNameAttribute>().ColumnName;
+                var recipient = field.GetCustomAttribute<IRecipientAttribute>()?.FieldName;
+                if (Regex.IsMatch(column, "address ?2$", RegexOptions.IgnoreCase) || recipient is "MiddleName" or "Suffix")
+                    Assert.True(field.GetCustomAttribute<RequiredAttribute>() == null, $"{field.DeclaringType.Name}.{field.Name}");
+            }
+        }
+
+        [Fact]
+        public void CompanyWithOneName_NeedsTheLastNameOnly()
+        {
+            var checkedForms = 0;
+            foreach (var form in Forms)
+            {
+                var lastName = form.GetProperties().SingleOrDefault(p => p.GetCustomAttribute<ImportExportExampleDataAttribute>()?.ExampleData.Contains("First Name blank") == true);
+                if (lastName == null)
+                    continue;
+                var firstName = form.GetProperties().Single(p => p.GetCustomAttribute<IRecipientAttribute>()?.FieldName == "FirstName");
+                Assert.True(firstName.GetCustomAttribute<RequiredAttribute>() == null, $"{form.Name}.{firstName.Name}");
+                Assert.True(lastName.GetCustomAttribute<RequiredAttribute>() != null, $"{form.Name}.{lastName.Name}");
+                checkedForms++;
+            }
+            Assert.Equal(12, checkedForms);
+        }
+
+        [Fact]
+        public void Form1095B_CoveredIndividualColumnsHaveDistinctNames()
+        {
+            var repeated = typeof(I_1095_B).GetProperties()
+                .Select(p => p.GetCustomAttribute<ImportExportColumnNameAttribute>().ColumnName)
+                .Where(c => c.StartsWith("Covered Individual") || c.StartsWith("Months of Coverage"))
+                .GroupBy(c => c).Where(g => g.Count() > 1).Select(g => g.Key);
+            Assert.Empty(repeated);
+        }
+
+        [Fact]
+        public void Form1099Sa_RecipientEmailTakesAsManyCharactersAsTheTrusteeEmail()
+        {
+            int MaxLength(string field) => typeof(I_1099_SA).GetProperty(field).GetCustomAttribute<MaxLengthAttribute>().Length;
+            Assert.Equal(MaxLength(nameof(I_1099_SA.TRUSTEES_email_)), MaxLength(nameof(I_1099_SA.RECIPIENTS_email_)));
         }
     }
 }

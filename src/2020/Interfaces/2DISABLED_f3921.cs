@@ -40,7 +40,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName ("Transferors Address 2")]
 		[DisplayOrder (4)]
 		[ImportExportExampleData ("")]
-		[Required ()]
 		[MaxLength (40)]
 		string TRANSFERORS_address_2_ { get; set; }
 

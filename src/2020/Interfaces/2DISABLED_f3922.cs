@@ -180,7 +180,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName ("Corporations Address2")]
 		[DisplayOrder (26)]
 		[ImportExportExampleData ("")]
-		[Required ()]
 		[MaxLength (40)]
 		string CORPORATIONS_address2_ { get; set; }
 

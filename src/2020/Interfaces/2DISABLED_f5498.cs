@@ -272,7 +272,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName ("Trustees Street Address2")]
 		[DisplayOrder (44)]
 		[ImportExportExampleData ("")]
-		[Required ()]
 		[MaxLength (70)]
 		string TRUSTEES_street_address2_ { get; set; }
 

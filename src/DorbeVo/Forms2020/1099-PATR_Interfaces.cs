@@ -39,7 +39,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Payers Address2")]
         [DisplayOrder(4)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string PAYERS_address2_ { get; set; }
 

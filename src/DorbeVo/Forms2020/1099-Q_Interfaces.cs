@@ -176,7 +176,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Payers Address2")]
         [DisplayOrder(25)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string PAYERS_address2_ { get; set; }
 
@@ -190,7 +189,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Recipients Address2")]
         [DisplayOrder(27)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string RECIPIENTS_address2_ { get; set; }
 

@@ -55,7 +55,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName("Recipients Address 2")]
 		[DisplayOrder(6)]
 		[ImportExportExampleData("")]
-		[Required]
 		[MaxLength(40)]
 		string RECIPIENTS_address_2_ { get; set; }
 

@@ -115,7 +115,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName("Student's first name")]
 		[DisplayOrder(12)]
 		[ImportExportExampleData("Student's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
-		[Required]
 		[MaxLength(250)]
 		string STUDENTS_Name1_ { get; set; }
 

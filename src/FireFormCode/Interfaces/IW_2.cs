@@ -106,7 +106,6 @@ namespace DorbeVo.Forms2020 {
         [IRecipient("FirstName")]
         [ImportExportColumnName("Employee's first name"), DisplayOrder(11)]
         [ImportExportExampleData("Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
-        [Required]
         [MaxLength(250)]
         string Employees_first_name_
         { get; set; }
@@ -114,7 +113,6 @@ namespace DorbeVo.Forms2020 {
         [IRecipient("MiddleName")]
         [ImportExportColumnName("Employee's  middle initial"), DisplayOrder(12)]
         [ImportExportExampleData("Employee's Middle Initial must contain 1 alpha character.")]
-        [Required]
         [MaxLength(250)]
         string Employees_initial_
         { get; set; }
@@ -130,7 +128,6 @@ namespace DorbeVo.Forms2020 {
         [IRecipient("Suffix")]
         [ImportExportColumnName("Employee's suffix"), DisplayOrder(14)]
         [ImportExportExampleData("Employee's Suffix must contain maximum 4 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,).")]
-        [Required]
         [MaxLength(25)]
         string Employees_suffix_
         { get; set; }
@@ -146,7 +143,6 @@ namespace DorbeVo.Forms2020 {
         [IRecipient("StreetAddress2")]
         [ImportExportColumnName("Street address 2"), DisplayOrder(16)]
         [ImportExportExampleData("Employee's Address 2 may contain between 1 and 40 characters.")]
-        [Required]
         [MaxLength(250)]
         string Employees_address_2_
         { get; set; }

@@ -123,7 +123,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Recipient's first name")]
         [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         [DisplayOrder(11)]
-        [Required]
         [MaxLength(250)]
         string RECIPIENTS_first_name_ { get; set; }
 
@@ -131,6 +130,7 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Recipient's last name")]
         [ImportExportExampleData("Recipient's Last Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. If the recipient is a company and only has one name, you can enter it in this field and leave Recipient's First Name blank.")]
         [DisplayOrder(12)]
+        [Required]
         [MaxLength(250)]
         string RECIPIENTS_last_name_ { get; set; }
 

@@ -318,7 +318,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Payers Street Address2")]
         [ImportExportExampleData("")]
         [DisplayOrder(44)]
-        [Required]
         [MaxLength(40)]
         string PAYERS_street_address2_ { get; set; }
 

@@ -59,7 +59,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Street address 2")]
         [DisplayOrder(3)]
         [ImportExportExampleData("Payer's Address 2 may  contain between 1 and 40 characters.")]
-        [Required]
         [MaxLength(250)]
         string PAYERS_street_address_2_ { get; set; }
 
@@ -149,7 +148,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Recipient's first name")]
         [DisplayOrder(11)]
         [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
-        [Required]
         [MaxLength(250)]
         string RECIPIENTS_name_1_ { get; set; }
 
@@ -795,7 +793,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Recipients Address 2")]
         [DisplayOrder(28)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string RECIPIENTS_address_2_ { get; set; }
 
@@ -835,7 +832,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Payers Address2")]
         [DisplayOrder(32)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string PAYERS_address2_ { get; set; }
 

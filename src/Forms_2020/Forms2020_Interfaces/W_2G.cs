@@ -150,7 +150,7 @@ namespace DorbeVo.Forms2020
 		string PAYERS_street_address1_ { get; set; }
 
 		[ImportExportColumnName("Payers Street Address2"), DisplayOrder(36), ImportExportExampleData("")]
-		[Required, MaxLength(40)]
+		[MaxLength(40)]
 		string PAYERS_street_address2_ { get; set; }
 
 		[ImportExportColumnName("Payers City State Country Zip"), DisplayOrder(37), ImportExportExampleData("")]

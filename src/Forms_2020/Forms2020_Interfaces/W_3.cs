@@ -129,7 +129,7 @@ namespace DorbeVo.Forms2020
 		string Employers_city_ { get; set; }
 
 		[ImportExportColumnName("Employers Address 2"), DisplayOrder(34), ImportExportExampleData("")]
-		[Required, MaxLength(40)]
+		[MaxLength(40)]
 		string Employers_address_2_ { get; set; }
 
 		[ImportExportColumnName("Employers Address 1"), DisplayOrder(35), ImportExportExampleData("")]

@@ -155,7 +155,6 @@ namespace DorbeVo.Forms2020
 
     [ImportExportColumnName("Corporations Address2")]
     [DisplayOrder(22)]
-    [Required]
     [ImportExportExampleDataAttribute("")]
     [MaxLength(40)]
     string CORPORATIONS_address2_ { get; set; }
@@ -169,7 +168,6 @@ namespace DorbeVo.Forms2020
 
     [ImportExportColumnName("Shareholders Address2")]
     [DisplayOrder(24)]
-    [Required]
     [ImportExportExampleDataAttribute("")]
     [MaxLength(40)]
     string SHAREHOLDERS_address2_ { get; set; }

@@ -105,7 +105,6 @@ namespace DorbeVo.Forms2020
     [IRecipient("FirstName")]
     [ImportExportColumnName("Debtor's first name")]
     [DisplayOrder(11)]
-    [Required]
     [ImportExportExampleDataAttribute("Debtor's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
     [MaxLength(250)]
     string DEBTORS_Name1_ { get; set; }

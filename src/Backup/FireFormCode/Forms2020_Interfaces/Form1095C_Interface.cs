@@ -152,7 +152,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Employee's first name")]
         [DisplayOrder(11)]
         [ImportExportExampleData("Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
-        [Required()]
         [MaxLength(250)]
         String Employee_First_name_
         {
@@ -164,7 +163,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Employee's  middle initial")]
         [DisplayOrder(12)]
         [ImportExportExampleData("Employee's Middle Initial must contain 1 alpha character.")]
-        [Required()]
         [MaxLength(250)]
         String Employee_Middle_name_
         {
@@ -188,7 +186,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Employee's suffix")]
         [DisplayOrder(14)]
         [ImportExportExampleData("Employee's Suffix must contain maximum 4 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,).")]
-        [Required()]
         [MaxLength(25)]
         String Employees_suffix_
         {
@@ -212,7 +209,6 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Street address 2")]
         [DisplayOrder(16)]
         [ImportExportExampleData("Employee's Address 2 may contain between 1 and 40 characters.")]
-        [Required()]
         [MaxLength(250)]
         String Emploee_Street_Address2
         {

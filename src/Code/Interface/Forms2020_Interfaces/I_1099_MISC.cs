@@ -100,7 +100,7 @@ namespace DorbeVo.Forms2020
             + " period, comma, and ampersand.  " +
             "If an invalid character is entered, there will be an " +
             "error shown after you import your data. ")]
-        [Required(), MaxLength(250)]
+        [MaxLength(250)]
         string RECIPIENTS_name_1_ { get; set; }
 
         [IRecipient(nameof(DataType.LastName))]
@@ -112,7 +112,7 @@ namespace DorbeVo.Forms2020
             "you import your data.   " +
             "If the recipient is a company and only has one name, you can enter it in this " +
             "field and leave Recipient's First Name blank.")]
-        [MaxLength(250)]
+        [Required(), MaxLength(250)]
         string RECIPIENTS_name_2_ { get; set; }
 
         [IRecipient(nameof(DataType.StreetAddress1))]

@@ -80,12 +80,12 @@ namespace DorbeVo.Forms2020
 
         /// <summary>EmployeeFirstName</summary>
         [IRecipient("FirstName"), ImportExportColumnName("Employee's first name"), DisplayOrder(11)]
-        [ImportExportExampleData("Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data."), Required, MaxLength(250)]
+        [ImportExportExampleData("Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data."), MaxLength(250)]
         string Employees_first_ { get; set; }
 
         /// <summary>EmployeeMiddleInitial</summary>
         [IRecipient("MiddleName"), ImportExportColumnName("Employee's  middle initial"), DisplayOrder(12)]
-        [ImportExportExampleData("Employee's Middle Initial must contain 1 alpha character."), Required, MaxLength(250)]
+        [ImportExportExampleData("Employee's Middle Initial must contain 1 alpha character."), MaxLength(250)]
         string Initiat_ { get; set; }
 
         /// <summary>EmployeeLastName</summary>
@@ -95,7 +95,7 @@ namespace DorbeVo.Forms2020
 
         /// <summary>EmployeeSuffix</summary>
         [IRecipient("Suffix"), ImportExportColumnName("Employee's suffix"), DisplayOrder(14)]
-        [ImportExportExampleData("Employee's Suffix must contain maximum 4 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,)."), Required, MaxLength(25)]
+        [ImportExportExampleData("Employee's Suffix must contain maximum 4 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,)."), MaxLength(25)]
         string Suff_ { get; set; }
 
         /// <summary>EmployeeAddress1</summary>

@@ -116,7 +116,6 @@ namespace DorbeVo.Forms2020
     [DisplayOrder(17)]
     [ImportExportExampleData("")]
     [MaxLength(40)]
-    [Required]
     string TRUSTEES_address2_ { get; set; }
     [ImportExportColumnName("Trustees City")]
     [DisplayOrder(18)]

@@ -77,7 +77,6 @@ namespace DorbeVo.Forms2020
     [DisplayOrder(5)]
     [ImportExportExampleData("")]
     [MaxLength(40)]
-    [Required]
     string TRUSTEES_address_2_ { get; set; }
     [ImportExportColumnName("Trustees City")]
     [DisplayOrder(6)]

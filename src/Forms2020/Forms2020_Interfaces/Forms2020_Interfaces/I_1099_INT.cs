@@ -112,7 +112,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName("Recipient's first name")]
 		[DisplayOrder(14)]
         [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand.  If an invalid character is entered, there will be an error shown after you import your data. ")]
-		[Required]
 		[MaxLength(250)]
         string? RECIPIENTS_first_name_ { get; set; }
 
@@ -136,7 +135,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName("Street address 2")]
 		[DisplayOrder(17)]
 		[ImportExportExampleData("Recipient's Address 2 may contain between 1 and 40 characters.")]
-		[Required]
 		[MaxLength(250)]
         string? RECIPIENTS_street_address_2_ { get; set; }
 

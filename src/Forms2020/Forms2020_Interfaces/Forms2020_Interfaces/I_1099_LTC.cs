@@ -69,7 +69,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName("Payers Address2")]
 		[DisplayOrder(9)]
 		[ImportExportExampleData("")]
-		[Required]
 		[MaxLength(40)]
 		string? PAYERS_address2_ { get; set; }
 
@@ -224,7 +223,6 @@ namespace DorbeVo.Forms2020
 		[ImportExportColumnName("Policyholders Address2")]
 		[DisplayOrder(32)]
 		[ImportExportExampleData("")]
-		[Required]
 		[MaxLength(40)]
 		string? POLICYHOLDERS_address2_ { get; set; }
 

@@ -105,7 +105,6 @@ namespace DorbeVo.Forms2020{
         [ImportExportColumnName("Responsible Individual First Name")]
         [DisplayOrder(11)]
         [MaxLength(250)]
-        [Required]
         [ImportExportExampleData("Part I Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         String? First_name_ { get; set; }        
 
@@ -113,7 +112,6 @@ namespace DorbeVo.Forms2020{
         [ImportExportColumnName("Responsible Individual Middle Name")]
         [DisplayOrder(12)]
         [MaxLength(20)]
-        [Required]
         [ImportExportExampleData("Part I Employee's Middle Initial must contain 1 alpha character.")]
         String? Middle_name_ { get; set; }        
 
@@ -478,7 +476,7 @@ namespace DorbeVo.Forms2020{
         [ImportExportExampleData("Covered Individual SSN or other TIN must be 9 numeric digits and include hyphen(s). Format as \"XXX-XX-XXXX\"")]
         String? Covered_SSN_TIN3_ { get; set; }
 
-        [ImportExportColumnName("Covered Individual 2 Date of Birth")]
+        [ImportExportColumnName("Covered Individual 3 Date of Birth")]
         [DisplayOrder(73)]
         [ImportExportExampleData("Format Date of birth as MM/DD/YYYY.")]
         DateTime? Covered_DOB3_ { get; set; }
@@ -1666,7 +1664,7 @@ namespace DorbeVo.Forms2020{
         [ImportExportExampleData("Enter TRUE to check the box. Enter FALSE to leave the box unchecked. Blank = FALSE.")]
         Boolean? Oct15_ { get; set; }
 
-        [ImportExportColumnName("Months of Coverage 16 November")]
+        [ImportExportColumnName("Months of Coverage 15 November")]
         [DisplayOrder(301)]
         [ImportExportExampleData("Enter TRUE to check the box. Enter FALSE to leave the box unchecked. Blank = FALSE.")]
         Boolean? Nov15_ { get; set; }

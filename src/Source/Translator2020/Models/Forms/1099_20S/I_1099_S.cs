@@ -68,7 +68,7 @@ namespace DorbeVo.Forms2020
         String TRANSFERORS_TIN_ { get; set; }
 
         [IRecipient(nameof(Recipient.FirstName))]
-        [ImportExportColumnName("Transferor's first name"), DisplayOrder(12), ImportExportExampleData("Transferor's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. "), Required, MaxLength(250)]
+        [ImportExportColumnName("Transferor's first name"), DisplayOrder(12), ImportExportExampleData("Transferor's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. "), MaxLength(250)]
         String TRANSFERORS_Name1_ { get; set; }
 
         [IRecipient(nameof(Recipient.LastName))]

@@ -44,7 +44,7 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Trustees Address 1"), DisplayOrder(8), ImportExportExampleData(""), Required, MaxLength(40)]
         String TRUSTEES_address_1_ { get; set; }
 
-        [ImportExportColumnName("Trustees Address 2"), DisplayOrder(9), ImportExportExampleData(""), Required, MaxLength(40)]
+        [ImportExportColumnName("Trustees Address 2"), DisplayOrder(9), ImportExportExampleData(""), MaxLength(40)]
         String TRUSTEES_address_2_ { get; set; }
 
         [ImportExportColumnName("Trustees City"), DisplayOrder(10), ImportExportExampleData(""), Required, MaxLength(40)]
@@ -106,7 +106,7 @@ namespace DorbeVo.Forms2020
         [ImportExportColumnName("Trustees Email"), DisplayOrder(27), ImportExportExampleData(""), MaxLength(250)]
         String TRUSTEES_email_ { get; set; }
 
-        [ImportExportColumnName("Recipients Email"), DisplayOrder(28), ImportExportExampleData(""), MaxLength(20)]
+        [ImportExportColumnName("Recipients Email"), DisplayOrder(28), ImportExportExampleData(""), MaxLength(250)]
         String RECIPIENTS_email_ { get; set; }
 
         [ImportExportColumnName("Recipients Phone"), DisplayOrder(29), ImportExportExampleData(""), MaxLength(14)]
