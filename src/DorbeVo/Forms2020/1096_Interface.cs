@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace DorbeVo.Forms2020
 {
-    [DataInterface, FormYear((short)2020), FormType("1096"), ImportExportTitle("1096")]
+    [DataInterface, FormYear(ISSFormYear.Y2020), FormType("1096"), ImportExportTitle("1096")]
     [DisplayOrder(11)]
     public interface I_1096 : IId
     {

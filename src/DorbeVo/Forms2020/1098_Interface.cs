@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace DorbeVo.Forms2020
 {
-    [DataInterface, FormYear((short)2020), FormType("1098"), ImportExportTitle("1098")]
+    [DataInterface, FormYear(ISSFormYear.Y2020), FormType("1098"), ImportExportTitle("1098")]
     [DisplayOrder(32)]
     public interface I_1098 : IId
     {

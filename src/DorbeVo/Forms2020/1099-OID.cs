@@ -8,7 +8,7 @@ using DorbeVo;
 namespace DorbeVo.Forms2020
 {
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1099-OID")]          // Match the forms since there can be many different forms per year
     [ImportExportTitle("1099-OID")]
     [DisplayOrder(18)]

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2020
 {
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1099-PATR")]
     [ImportExportTitle("1099-PATR")]
     [DisplayOrder(22)]

@@ -5,7 +5,7 @@ using System.Globalization;
 namespace DorbeVo.Forms2020
 {
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1099-Q")]
     [ImportExportTitle("1099-Q")]
     [DisplayOrder(23)]

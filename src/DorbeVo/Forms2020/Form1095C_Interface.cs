@@ -7,7 +7,7 @@ using DorbeVo.Forms2020;
 namespace DorbeVo.Forms2020
 {
     [DataInterface]
-    [FormYear((short)2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1095-C")]
     [ImportExportTitle("1095-C")]
     [DisplayOrder(30)]

@@ -6,7 +6,7 @@ using System.ComponentModel.DataAnnotations;
 namespace DorbeVo.Forms2020 {
     [DataInterface]
     [FormType("W-2")]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [ImportExportTitle("W-2")]
     [DisplayOrder(1)]
     public interface IW_2 : DorbeVo.IId {

@@ -8,7 +8,7 @@ namespace DorbeVo.Forms2020
 
     /// <summary><para>Data fields of the 2020 W-2C form (corrected wage and tax statement), with previously reported and correct values and their import/export metadata.</para></summary>
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("W-2C")]
     [ImportExportTitle("W-2C")]
     [DisplayOrder(33)]

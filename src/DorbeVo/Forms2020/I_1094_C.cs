@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 namespace DorbeVo.Forms2020
 {
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1094-C")]
     [ImportExportTitle("1094-C")]
     [DisplayOrder(29)] // Number for import-export, update if new lines inserted

@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 namespace DorbeVo.Forms2020{
 
     [DataInterface]
-    [FormYear((Int16)2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1095-B")]
     [ImportExportTitle("1095-B")]
     [DisplayOrder(32)]

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2020
 {
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1098-E")]
     [ImportExportTitle("1098-E")]
     [DisplayOrder(13)]

@@ -6,7 +6,7 @@ using System.Linq;
 namespace DorbeVo.Forms2020
 {
 	[DataInterface]
-	[FormYear(2020)]
+	[FormYear(ISSFormYear.Y2020)]
 	[FormType("1098-T")]
 	[ImportExportTitle("1098-T")]
 	[DisplayOrder(10)]

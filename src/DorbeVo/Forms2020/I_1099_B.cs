@@ -9,7 +9,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace DorbeVo.Forms2020 {
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1099-B")]
     [ImportExportTitle("1099-B")]
     [DisplayOrder(7)]

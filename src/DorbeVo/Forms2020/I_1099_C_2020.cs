@@ -5,7 +5,7 @@ using System.Linq;
 namespace DorbeVo.Forms2020
 {
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1099-C")]
     [ImportExportTitle("1099-C")]
     [DisplayOrder(8)]

@@ -7,7 +7,7 @@ namespace DorbeVo.Forms2020
     /// Represents the 1099-DIV copy C interface for the 2020 tax year.
     /// </summary>
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1099-DIV")]
     [ImportExportTitle("1099-DIV")]
     [DisplayOrder(4)]
@@ -523,7 +523,7 @@ namespace DorbeVo.Forms2020
     /// Represents the 1099-G copy C interface for the 2020 tax year.
     /// </summary>
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1099-G")]
     [ImportExportTitle("1099-G")]
     [DisplayOrder(15)]

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2020
 {
 	[DataInterface]
-	[FormYear(2020)]
+	[FormYear(ISSFormYear.Y2020)]
 	[FormType("1099-LTC")]
 	[ImportExportTitle("1099-LTC")]
 	[DisplayOrder(17)]

@@ -6,7 +6,7 @@ using System.ComponentModel.DataAnnotations;
 namespace DorbeVo.Forms2020
 {
     #region Interface
-    [DataInterface(), FormYear(2020), FormType("1099-MISC")]
+    [DataInterface(), FormYear(ISSFormYear.Y2020), FormType("1099-MISC")]
     [ImportExportTitle("1099-MISC"), DisplayOrder(0)]
     public interface I_1099_MISC : IId
     {

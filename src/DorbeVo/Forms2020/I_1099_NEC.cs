@@ -9,7 +9,7 @@ using DorbeVo;
 namespace DorbeVo.Forms2020
 {
     [DataInterface]
-    [FormYear(2020)]
+    [FormYear(ISSFormYear.Y2020)]
     [FormType("1099-NEC")]
     [ImportExportTitle("1099-NEC")]
     [DisplayOrder(2)]

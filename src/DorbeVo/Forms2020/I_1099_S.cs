@@ -5,7 +5,7 @@ namespace DorbeVo.Forms2020
     using DorbeVo;
     using System.Collections.Generic;
 
-    [DataInterface, FormYear((Int16)2020), FormType("1099-S"), ImportExportTitle("1099-S"), DisplayOrder(5)]
+    [DataInterface, FormYear(ISSFormYear.Y2020), FormType("1099-S"), ImportExportTitle("1099-S"), DisplayOrder(5)]
     public interface I_1099_S : IId
     {
         #region StateFilingList

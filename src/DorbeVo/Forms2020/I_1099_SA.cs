@@ -5,7 +5,7 @@ namespace DorbeVo.Forms2020
 {
     using System.Collections.Generic;
 
-    [DataInterface, FormYear((Int16)2020), FormType("1099-SA"), ImportExportTitle("1099-SA"), DisplayOrder(24)]
+    [DataInterface, FormYear(ISSFormYear.Y2020), FormType("1099-SA"), ImportExportTitle("1099-SA"), DisplayOrder(24)]
     public interface I_1099_SA : IId
     {
         #region StateFilingList

@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 namespace DorbeVo.Forms2020
 {
 	[DataInterface ()]
-	[FormYear (2020)]
+	[FormYear (ISSFormYear.Y2020)]
 	[FormType ("3921")]
 	[ImportExportTitle ("3921")]
 	[DisplayOrder (20)]

@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 namespace DorbeVo.Forms2020
 {
 	[DataInterface ()]
-	[FormYear (2020)]
+	[FormYear (ISSFormYear.Y2020)]
 	[FormType ("5498")]
 	[ImportExportTitle ("5498")]
 	[DisplayOrder (25)]

@@ -4,7 +4,7 @@ using System.ComponentModel.DataAnnotations;
 namespace DorbeVo.Forms2020
 {
   [FormType("5498-SA")]
-  [FormYear((short)2020)]
+  [FormYear(ISSFormYear.Y2020)]
   [DataInterface()]
   [ImportExportTitle("5498-SA")]
   [DisplayOrder(27)]

@@ -6,7 +6,7 @@ using DorbeVo;
 
 namespace DorbeVo.Forms2020
 {
-	[DataInterface, FormYear(2020), FormType("W-2G"), ImportExportTitle("W-2G"), DisplayOrder(19)]
+	[DataInterface, FormYear(ISSFormYear.Y2020), FormType("W-2G"), ImportExportTitle("W-2G"), DisplayOrder(19)]
 	public interface IW_2G : IId
 	{
 		List<string> StateFilingList();

@@ -5,7 +5,7 @@ using DorbeVo;
 
 namespace DorbeVo.Forms2020
 {
-	[DataInterface, FormYear(2020), FormType("W-3"), ImportExportTitle("W-3"), DisplayOrder(12)]
+	[DataInterface, FormYear(ISSFormYear.Y2020), FormType("W-3"), ImportExportTitle("W-3"), DisplayOrder(12)]
 	public interface IW_3 : IId
 	{
 		List<string> StateFilingList();
