@@ -16,7 +16,6 @@ namespace DorbeVo.Forms2020
     {
         /// <summary>Doesn't represent a Field in PDF</summary>
         List<string> StateFilingList();
-        // 1) Payer
         #region Payer
         /// <summary>EIN, Employer Identification Number</summary>
         [IPayer("TinNumber"), ImportExportColumnName("Employer identification number (EIN)"), DisplayOrder(0)]
@@ -71,7 +70,6 @@ namespace DorbeVo.Forms2020
 
 
 
-        // 2) Recipient
         #region Recipient
         /// <summary>EmployeeSSN</summary>
         [IRecipient("TinNumber"), ImportExportColumnName("Employee’s  correct social security number"), DisplayOrder(10)]
@@ -141,8 +139,7 @@ namespace DorbeVo.Forms2020
 
 
 
-        // 3) _Wages_and_Tax_Information
-        #region _Wages_and_Tax_Information
+        #region Wages and Tax Information
         /// <summary>Previously Reported 1 Wages, tips, other compensation</summary>
         [ImportExportColumnName("1. Previously Reported Wages, tips, other compensation"), DisplayOrder(23)]
         [ImportExportExampleData("Maximum numeric characters allowed is 11."), Required]

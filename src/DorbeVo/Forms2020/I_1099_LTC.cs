@@ -11,7 +11,7 @@ namespace DorbeVo.Forms2020
 	public interface I_1099_LTC : IId
 	{
 		List<string> StateFilingList();
-        #region cp2600
+        #region 1099-LTC Properties
 
         [ImportExportColumnName("Account Number")]
 		[DisplayOrder(0)]

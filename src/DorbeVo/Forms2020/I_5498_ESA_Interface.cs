@@ -10,7 +10,7 @@ namespace DorbeVo.Forms2020
   [DisplayOrder(26)]
   public interface I_5498_ESA : IId
   {
-    #region GetList1997
+    #region StateFilingList
     List<string> StateFilingList();
     #endregion
 
@@ -26,7 +26,7 @@ namespace DorbeVo.Forms2020
 
     #endregion
 
-    #region Money1998
+    #region Money
     [ImportExportColumnName("Account Number")]
     [DisplayOrder(2)]
     [ImportExportExampleData("")]
@@ -42,7 +42,7 @@ namespace DorbeVo.Forms2020
     decimal? Rollover_contributions_ { get; set; }
     #endregion
 
-    #region Address1999
+    #region Address
     [ImportExportColumnName("Trustees Tin")]
     [DisplayOrder(5)]
     [ImportExportExampleData("")]

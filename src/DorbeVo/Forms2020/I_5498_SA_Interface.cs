@@ -10,7 +10,7 @@ namespace DorbeVo.Forms2020
   [DisplayOrder(27)]
   public interface I_5498_SA : IId
   {
-    #region GetList1997
+    #region StateFilingList
     List<string> StateFilingList();
     #endregion
 
@@ -26,7 +26,7 @@ namespace DorbeVo.Forms2020
 
     #endregion
 
-    #region Money1998
+    #region Money
     [ImportExportColumnName("Account Number")]
     [DisplayOrder(20)]
     [ImportExportExampleData("")]
@@ -55,7 +55,7 @@ namespace DorbeVo.Forms2020
     decimal? Total_contrib_2019_ { get; set; }
     #endregion
 
-    #region Address1999
+    #region Address
     [ImportExportColumnName("Trustees Name1")]
     [DisplayOrder(2)]
     [ImportExportExampleData("")]
@@ -189,7 +189,7 @@ namespace DorbeVo.Forms2020
 
     #endregion
 
-    #region EnumTypes1999
+    #region EnumTypes
     [ImportExportColumnName("Type Of Account")]
     [DisplayOrder(24)]
     [ImportExportExampleData("")]
