@@ -6,8 +6,6 @@ namespace DorbeVo.Forms2020
 {
     public class CityStateZip___Do_not_useFormatter {
         const string formatStr = "{0} {1} {2}";
-        const string format2Str = "";
-        List<string> conditionalValues = new List<string>();
         public CityStateZip___Do_not_useFormatter() {
             this.City = "";
             this.State = "";
@@ -72,8 +70,6 @@ namespace DorbeVo.Forms2020
     public class FullStreetAddressFormatter
     {
         const string formatStr = "{1} {0}";
-        const string format2Str = "";
-        List<string> conditionalValues = new List<string>();
 
         public FullStreetAddressFormatter()
         {
