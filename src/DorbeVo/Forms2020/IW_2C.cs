@@ -470,12 +470,12 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("Maximum numeric characters allowed is 11."), Required]
         decimal? Local_income_tax_corr_a_ { get; set; }
 
-        /// <summary>Localit namea</summary>
+        /// <summary>Locality name a</summary>
         [ImportExportColumnName("20. Previously Reported Locality name"), DisplayOrder(89)]
         [ImportExportExampleData("Maximum alpha characters allowed is 7."), Required, MaxLength(15)]
         string Locality_name_prev_a_ { get; set; }
 
-        /// <summary>Localit namea</summary>
+        /// <summary>Locality name a</summary>
         [ImportExportColumnName("20. Correct Information Locality name"), DisplayOrder(90)]
         [ImportExportExampleData("Maximum alpha characters allowed is 7."), Required, MaxLength(15)]
         string Locality_name_corr_a_ { get; set; }
@@ -540,12 +540,12 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("Maximum numeric characters allowed is 11."), Required]
         decimal? Local_income_tax_corr_b_ { get; set; }
 
-        /// <summary>Localit nameb</summary>
+        /// <summary>Locality name b</summary>
         [ImportExportColumnName("20. Previously Reported Locality name"), DisplayOrder(103)]
         [ImportExportExampleData("Maximum alpha characters allowed is 7."), Required, MaxLength(15)]
         string Locality_name_prev_b_ { get; set; }
 
-        /// <summary>Localit nameb</summary>
+        /// <summary>Locality name b</summary>
         [ImportExportColumnName("20. Correct Information Locality name"), DisplayOrder(104)]
         [ImportExportExampleData("Maximum alpha characters allowed is 7."), Required, MaxLength(15)]
         string Locality_name_corr_b_ { get; set; }
