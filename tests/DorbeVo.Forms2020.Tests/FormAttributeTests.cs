@@ -17,9 +17,8 @@ namespace DorbeVo.Forms2020.Tests
         [Fact]
         public void EveryDataInterface_CarriesFormTypeYearAndTitle()
         {
-            var forms = LibraryTypes.Where(t => t.GetCustomAttribute<DataInterfaceAttribute>() != null).ToList();
-            Assert.NotEmpty(forms);
-            foreach (var form in forms)
+            Assert.NotEmpty(Forms);
+            foreach (var form in Forms)
             {
                 Assert.False(string.IsNullOrEmpty(form.GetCustomAttribute<FormTypeAttribute>()?.FormType), form.Name);
                 Assert.Equal(2020, form.GetCustomAttribute<FormYearAttribute>()?.Year);
