@@ -230,7 +230,7 @@ namespace DorbeVo.Forms2020
         decimal? State_tax_withheld_A_ { get; set; }
 
         /// <summary>
-        /// Point 1
+        /// State
         /// </summary>
         [ImportExportColumnName("6 State")]
         [ImportExportExampleData("State Code must contain only 2 alpha characters.")]
@@ -267,7 +267,7 @@ namespace DorbeVo.Forms2020
         decimal? State_tax_withheld_B_ { get; set; }
 
         /// <summary>
-        /// Point 2
+        /// State
         /// </summary>
         [ImportExportColumnName("6 State")]
         [ImportExportExampleData("State Code must contain only 2 alpha characters.")]
