@@ -73,7 +73,6 @@ namespace DorbeVo.Forms2020
 		[ForceUppercase]
 		[MaxLength(100)]
 		string? PAYERS_country_ { get; set; }
-		#endregion
 
 		[IPayer("PostalCode")]
 		[ImportExportColumnName("ZIP or foreign postal code")]
@@ -97,6 +96,7 @@ namespace DorbeVo.Forms2020
 		[ImportExportExampleData("If added, Payer's Email must contain the @ symbol and at least one letter before and after the @ symbol.")]
 		[MaxLength(250)]
 		string? Payer_email_ { get; set; }
+		#endregion
 
         #region Recipient range 13-23
 
