@@ -20,8 +20,7 @@ namespace DorbeVo
 
     public class FormYearAttribute : Attribute
     {
-        public FormYearAttribute(int year) { Year = year; }
-        public FormYearAttribute(ISSFormYear year) : this((int)year) { }
+        public FormYearAttribute(ISSFormYear year) { Year = (int)year; }
         public int Year { get; }
     }
 
