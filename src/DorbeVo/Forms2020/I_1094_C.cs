@@ -98,7 +98,7 @@ namespace DorbeVo.Forms2020
 
         // End Id Section
 
-        // C Section
+        // Lines 7-8 Section
 
         [ImportExportColumnName("7 Name of person to contact-First Name")]
         [DisplayOrder(11)]
@@ -130,9 +130,9 @@ namespace DorbeVo.Forms2020
         [MaxLength(25)]
         string Contact_telephone_number_ { get; set; }
 
-        // End C Section
+        // End Lines 7-8 Section
 
-        // D Section
+        // Lines 9-14 Section
 
         [ImportExportColumnName("9 Name of Designated Government Entity (If applicable)")]
         [DisplayOrder(16)]
@@ -176,9 +176,9 @@ namespace DorbeVo.Forms2020
         [MaxLength(16)]
         string ZIP_code_ { get; set; }
 
-        // End D Section
+        // End Lines 9-14 Section
 
-        // E Section
+        // Lines 15-16 Section
 
         [ImportExportColumnName("15 Name of person to contact - First Name")]
         [DisplayOrder(23)]
@@ -210,9 +210,9 @@ namespace DorbeVo.Forms2020
         [MaxLength(16)]
         string Designated_Contact_phone_ { get; set; }
 
-        // End E Section
+        // End Lines 15-16 Section
 
-        // F Section
+        // Lines 18-20 Section
 
         [ImportExportColumnName("18 Total number of Forms 1095-C submitted with this transmittal")]
         [DisplayOrder(28)]
@@ -231,9 +231,9 @@ namespace DorbeVo.Forms2020
         [MaxLength(10)]
         string Total_forms_on_behalf_ { get; set; }
 
-        // End F Section
+        // End Lines 18-20 Section
 
-        // G Section
+        // Line 21 Section
 
         [ImportExportColumnName("21 Is ALE Member a member of an Aggregated ALE Group? YES")]
         [DisplayOrder(31)]
@@ -245,9 +245,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False. Entering True will check the 'No' checkbox")]
         bool? ALE_member_of_AggALE_Group_No_ { get; set; }
 
-        // End G Section
+        // End Line 21 Section
 
-        // H Section
+        // Line 22 Section
 
         [ImportExportColumnName("22 Certifications of Eligibility: A.   Qualifying Offer Method")]
         [DisplayOrder(33)]
@@ -259,9 +259,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False Entering True will check the D. 98% Offer Method checkbox")]
         bool? _98_Offer_Method_ { get; set; }
 
-        // End H Section
+        // End Line 22 Section
 
-        // I Section
+        // Line 23 Section
 
         [ImportExportColumnName("23a Minimum Essential Coverage Offer Indicator - All 12 Months Yes")]
         [DisplayOrder(35)]
@@ -288,9 +288,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? _12Months_Aggregated_Group_Ind_ { get; set; }
 
-        // End I Section
+        // End Line 23 Section
 
-        // J Section
+        // Line 24 Section
 
         [ImportExportColumnName("24a Minimum Essential Coverage Offer Indicator - January Yes")]
         [DisplayOrder(40)]
@@ -317,9 +317,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Jan_Aggregated_Group_Ind_ { get; set; }
 
-        // End J Section
+        // End Line 24 Section
 
-        // K Section
+        // Line 25 Section
 
         [ImportExportColumnName("25a Minimum Essential Coverage Offer Indicator - February Yes")]
         [DisplayOrder(45)]
@@ -346,9 +346,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Feb_Aggregated_Group_Ind_ { get; set; }
 
-        // End K Section
+        // End Line 25 Section
 
-        // L Section
+        // Line 26 Section
 
         [ImportExportColumnName("26a Minimum Essential Coverage Offer Indicator - March Yes")]
         [DisplayOrder(50)]
@@ -375,9 +375,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Mar_Aggregated_Group_Ind_ { get; set; }
 
-        // End L Section
+        // End Line 26 Section
 
-        // M Section
+        // Line 27 Section
 
         [ImportExportColumnName("27a Minimum Essential Coverage Offer Indicator - April Yes")]
         [DisplayOrder(55)]
@@ -404,9 +404,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Apr_Aggregated_Group_Ind_1 { get; set; }
 
-        // End M Section
+        // End Line 27 Section
 
-        // N Section
+        // Line 28 Section
 
         [ImportExportColumnName("28a Minimum Essential Coverage Offer Indicator - May Yes")]
         [DisplayOrder(60)]
@@ -433,9 +433,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? May_Aggregated_Group_Ind_ { get; set; }
 
-        // End N Section
+        // End Line 28 Section
 
-        // O Section
+        // Line 29 Section
 
         [ImportExportColumnName("29a Minimum Essential Coverage Offer Indicator - June Yes")]
         [DisplayOrder(65)]
@@ -462,9 +462,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Jun_Aggregated_Group_Ind_ { get; set; }
 
-        // End O Section
+        // End Line 29 Section
 
-        // P Section
+        // Line 30 Section
 
         [ImportExportColumnName("30a Minimum Essential Coverage Offer Indicator - July Yes")]
         [DisplayOrder(70)]
@@ -491,9 +491,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Jul_Aggregated_Group_Ind_ { get; set; }
 
-        // End P Section
+        // End Line 30 Section
 
-        // Q Section
+        // Line 31 Section
 
         [ImportExportColumnName("31a Minimum Essential Coverage Offer Indicator - August Yes")]
         [DisplayOrder(75)]
@@ -519,9 +519,9 @@ namespace DorbeVo.Forms2020
         [DisplayOrder(79)]
         [ImportExportExampleData("True or False")]
         bool? Aug_Aggregated_Group_Ind_1 { get; set; }
-        // End Q Section
+        // End Line 31 Section
 
-        // R Section
+        // Line 32 Section
 
         [ImportExportColumnName("32a Minimum Essential Coverage Offer Indicator - September Yes")]
         [DisplayOrder(80)]
@@ -548,9 +548,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Sept_Aggregated_Group_Ind_ { get; set; }
 
-        // End R Section
+        // End Line 32 Section
 
-        // S Section
+        // Line 33 Section
 
         [ImportExportColumnName("33a Minimum Essential Coverage Offer Indicator - October Yes")]
         [DisplayOrder(85)]
@@ -577,9 +577,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Oct_Aggregated_Group_Ind_ { get; set; }
 
-        // End S Section
+        // End Line 33 Section
 
-        // T Section
+        // Line 34 Section
 
         [ImportExportColumnName("34a Minimum Essential Coverage Offer Indicator - November Yes")]
         [DisplayOrder(90)]
@@ -606,9 +606,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Nov_Aggregated_Group_Ind_ { get; set; }
 
-        // End T Section
+        // End Line 34 Section
 
-        // U Section
+        // Line 35 Section
 
         [ImportExportColumnName("35a Minimum Essential Coverage Offer Indicator - December Yes")]
         [DisplayOrder(95)]
@@ -635,9 +635,9 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("True or False")]
         bool? Dec_Aggregated_Group_Ind_ { get; set; }
 
-        // End U Section
+        // End Line 35 Section
 
-        // V Section
+        // Lines 36-65 Section
 
         [ImportExportColumnName("36 Other ALE Member (of Agreggated ALE Group) Name 1")]
         [DisplayOrder(100)]
@@ -939,7 +939,7 @@ namespace DorbeVo.Forms2020
         [ImportExportExampleData("0-9 numeric characters")]
         [MaxLength(10)]
         string Other_EIN_65_ { get; set; }
-        // End V Section
+        // End Lines 36-65 Section
 
         [ImportExportColumnName("Ale City State Country Zip")] // Calculated field
         [DisplayOrder(160)]
