@@ -113,6 +113,18 @@ namespace DorbeVo.Forms2020.Tests
         }
 
         [Fact]
+        public void StateIdAndForeignCountry_TakeAsManyCharactersAsTheirHelpTextAllows()
+        {
+            var fields = typeof(IW_2C).GetProperties().Where(p => p.Name.StartsWith("Employers_state_ID_"))
+                .Append(typeof(I_1099_DIV).GetProperty(nameof(I_1099_DIV.Foreign_country_USPossession_)));
+            foreach (var field in fields)
+            {
+                var allowed = int.Parse(Regex.Match(field.GetCustomAttribute<ImportExportExampleDataAttribute>().ExampleData, @"(\d+)\D*$").Groups[1].Value);
+                Assert.True(field.GetCustomAttribute<MaxLengthAttribute>().Length >= allowed, $"{field.DeclaringType.Name}.{field.Name}");
+            }
+        }
+
+        [Fact]
         public void Form1099Sa_RecipientEmailTakesAsManyCharactersAsTheTrusteeEmail()
         {
             int MaxLength(string field) => typeof(I_1099_SA).GetProperty(field).GetCustomAttribute<MaxLengthAttribute>().Length;

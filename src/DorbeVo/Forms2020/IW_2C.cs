@@ -422,12 +422,12 @@ namespace DorbeVo.Forms2020
 
         /// <summary>Previously Reported 15 Employer state ID number a</summary>
         [ImportExportColumnName("15. Previously Reported Employer’s state ID number"), DisplayOrder(79)]
-        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), Required, MaxLength(15)]
+        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), Required, MaxLength(20)]
         string Employers_state_ID_prev_no_a_ { get; set; }
 
         /// <summary>Correct Info 15 Employer state ID number a</summary>
         [ImportExportColumnName("15. Correct Information Employer’s state ID number"), DisplayOrder(80)]
-        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), Required, MaxLength(15)]
+        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), Required, MaxLength(20)]
         string Employers_state_ID_corr_no_a_ { get; set; }
 
         /// <summary>Previously Reported 16 State wages, tips a</summary>
@@ -492,12 +492,12 @@ namespace DorbeVo.Forms2020
 
         /// <summary>Previously Reported 15 Employer state ID number b</summary>
         [ImportExportColumnName("15. Previously Reported Employer’s state ID number"), DisplayOrder(93)]
-        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), Required, MaxLength(15)]
+        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), Required, MaxLength(20)]
         string Employers_state_ID_prev_no_b_ { get; set; }
 
         /// <summary>Correct Info 15 Employer state ID number b</summary>
         [ImportExportColumnName("15. Correct Information Employer’s state ID number"), DisplayOrder(94)]
-        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), Required, MaxLength(15)]
+        [ImportExportExampleData("Maximum alpha-numeric characters allowed is 20."), Required, MaxLength(20)]
         string Employers_state_ID_corr_no_b_ { get; set; }
 
         /// <summary>Previously Reported 16 State wages, tips b</summary>

@@ -356,7 +356,7 @@ namespace DorbeVo.Forms2020
         [DisplayOrder(32)]
         [ImportExportExampleData("Must contain between 1 and 40 characters.")]
         [Required]
-        [MaxLength(16)]
+        [MaxLength(40)]
         string Foreign_country_USPossession_ { get; set; }
 
         /// <summary>
